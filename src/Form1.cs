@@ -21,6 +21,8 @@ namespace WindowsApplication1
             // checked cast throws on overflow, and text that is not a number throws in the
             // conversion.
             Timer1.Interval = checked((int)Math.Round(Conversions.ToDouble(TextBox1.Text) * 1000));
+            // With no file picked yet there is nothing to show, so the timer is not started.
+            if (fname == null) return;
             Timer1.Start();
             this.Text = "Started";
         }
@@ -63,8 +65,15 @@ namespace WindowsApplication1
             // The file is read again on every tick, so edits made to it between ticks are picked
             // up.
             List<string> lines = new List<string>(File.ReadAllLines(fname));
-            Interaction.MsgBox(lines[0]);
-            lines.RemoveAt(0);
+            // An empty file has no line to show; it goes straight to the end below.
+            if (lines.Count > 0)
+            {
+                // The timer is paused while the box is open, so no tick shows the same line again.
+                Timer1.Stop();
+                Interaction.MsgBox(lines[0]);
+                Timer1.Start();
+                lines.RemoveAt(0);
+            }
             // The file is rewritten without the line just shown, so a restart resumes at the next
             // line.
             File.WriteAllLines(fname, lines.ToArray());

@@ -114,7 +114,7 @@ public class Form1Tests : IDisposable
     }
 
     [Fact]
-    public void StartSetsTheIntervalInSecondsOrThrowsOnAnEmptyOne()
+    public void StartSetsTheIntervalInSecondsAndStartsOnlyWithAFile()
     {
         Assert.ThrowsAny<InvalidCastException>(() => Start(""));
         Assert.False(form.Timer1.Enabled);
@@ -122,6 +122,11 @@ public class Form1Tests : IDisposable
 
         Start("2.5");
         Assert.Equal(2500, form.Timer1.Interval);
+        Assert.False(form.Timer1.Enabled);
+        Assert.Equal("Not Started", form.Text);
+
+        Open("one");
+        Start("2.5");
         Assert.True(form.Timer1.Enabled);
         Assert.Equal("Started", form.Text);
     }
@@ -154,12 +159,19 @@ public class Form1Tests : IDisposable
     public void TicksShowAndTakeOutEachLineUntilTheEnd()
     {
         Open("one", "two");
-        note = text => text + ":" + form.Label3.Text + ":" + string.Join(",", File.ReadAllLines(path));
+        // Timer1.Enabled is noted too: a timer left running while a box is open ticks again.
+        note = text => text + ":" + form.Label3.Text + ":" + string.Join(",", File.ReadAllLines(path)) + ":" + form.Timer1.Enabled;
         Start("0.05");
         Pump(() => !form.Timer1.Enabled);
-        Assert.Equal(new[] { "one:2:one,two", "two:1:two" }, shown);
+        Assert.Equal(new[] { "one:2:one,two:False", "two:1:two:False" }, shown);
         Assert.Empty(File.ReadAllLines(path));
         Assert.Equal("0", form.Label3.Text);
+        Assert.Equal("The End :D", form.Text);
+
+        // Started again on the emptied file, it ends at the first tick with nothing shown.
+        Start("0.05");
+        Pump(() => !form.Timer1.Enabled);
+        Assert.Equal(2, shown.Count);
         Assert.Equal("The End :D", form.Text);
     }
 }
