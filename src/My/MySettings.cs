@@ -18,7 +18,7 @@ namespace WindowsApplication1.My
 
 		private static bool addedHandler;
 
-		private static object addedHandlerLockObject = RuntimeHelpers.GetObjectValue(new object());
+		private static object addedHandlerLockObject = new object();
 
 		[DebuggerNonUserCode, EditorBrowsableAttribute(EditorBrowsableState.Advanced)]
 		private static void AutoSaveSettings(object sender, global::System.EventArgs e)
